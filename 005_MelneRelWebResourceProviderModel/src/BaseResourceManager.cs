@@ -8,6 +8,14 @@ namespace MelneRel.Web.ResourceProviderModel
     /// </summary>
     public class BaseResourceManager : ResourceManager
     {
+        /// <summary>
+        /// Gives the base class its resource-set table, which ReleaseAllResources locks.
+        /// </summary>
+        protected BaseResourceManager()
+            : base(string.Empty, typeof(BaseResourceManager).Assembly)
+        {
+        }
+
         #region Public properties
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Resources;
-using MelneRel.Core;
 using System.Collections.Generic;
 
 using MelneRel.Web.ResourceProviderModel;
@@ -66,7 +65,7 @@ namespace MelneRel.Web.ResourceProviderModel
             List<object> ctorParamsList = new List<object>(ctorParams);
 
             // A plain ResourceManager is built directly. Any other type goes through
-            // ActivatorExtension, with an explicit type inserted as the first argument.
+            // Activator, with an explicit type inserted as the first argument.
             if (type == null && ResourceManagerType.Equals(typeof(ResourceManager)))
             {
                 return new ResourceManager(ctorParamsList[0] as string, ctorParamsList[1] as System.Reflection.Assembly);
@@ -76,7 +75,7 @@ namespace MelneRel.Web.ResourceProviderModel
                 if (type != null)
                     ctorParamsList.Insert(0, type);
 
-                return ActivatorExtension.CreateInstance(ResourceManagerType, ctorParamsList.ToArray()) as
+                return Activator.CreateInstance(ResourceManagerType, ctorParamsList.ToArray()) as
                        ResourceManager;
             }
         }

@@ -1,5 +1,4 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using MelneRel.Web;
 using MelneRel.ZenneVel.DAL.FactoryClasses;
 
 namespace MelneRel.ZenneVel.DAL.HelperClasses

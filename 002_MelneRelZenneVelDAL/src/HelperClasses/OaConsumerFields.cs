@@ -1,6 +1,5 @@
 using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using MelneRel.Web;
 using MelneRel.ZenneVel.DAL.FactoryClasses;
 
 namespace MelneRel.ZenneVel.DAL.HelperClasses

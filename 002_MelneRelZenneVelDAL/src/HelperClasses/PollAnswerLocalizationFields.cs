@@ -1,5 +1,4 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.LinqSupportClasses;
 using MelneRel.ZenneVel.DAL;
 using MelneRel.ZenneVel.DAL.FactoryClasses;
 using MelneRel.ZenneVel.DAL.RelationClasses;

@@ -4,7 +4,6 @@ namespace MelneRel.ZenneVel.DAL.RelationClasses
 	using MelneRel.ZenneVel.DAL;
 	using MelneRel.ZenneVel.DAL.FactoryClasses;
 	using MelneRel.ZenneVel.DAL.HelperClasses;
-	using MelneRel.ZenneVel.DAL.CollectionClasses;
 
 	/// <summary>Implements the relations factory for the entity: PageEditRole. </summary>
 	public class PageEditRoleRelations

@@ -181,7 +181,7 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
             LocalizationSourceEntity en = new LocalizationSourceEntity();
             // The id is made first because the string row is keyed by the same id. That keeps the
             // two rows one-to-one.
-            en.Id = MelneRel.Core.GuidExtension.NewSequentialGuid();
+            en.Id = AsyncUploadControl.GuidHelper.NewGuid();
             en.LanguageId = languageId;
             en.Source = source;
             en.ResourceKey = resourceKey;
