@@ -6,12 +6,16 @@ using System.Resources;
 using Mono.Data.Sqlite;
 using MelneRel.Web.ResourceProviderModel;
 using MelneRel.Web.ResourceProviderModel.Providers;
+using MelneRel.ZenneVel.Resources;
 
 namespace Example
 {
 	/// <summary>Does the host's part: sets up the localization database once, then serves resources from it.</summary>
 	public static class Program
 	{
+		/// <summary>The resource set that <see cref="GlobalText"/> reads.</summary>
+		public const string GlobalTextSource = "MelneRel.ZenneVel.ZenneVel.Resources.GlobalText";
+
 		public static void Main(string[] args)
 		{
 			string connectionString = ConfigurationManager.ConnectionStrings["Localization"].ConnectionString;
@@ -21,12 +25,21 @@ namespace Example
 				DBResourceManager saver = new DBResourceManager("Example");
 				saver.Save("Example", new CultureInfo("en-US"), "Greeting", "Hello");
 				saver.Save("Example", new CultureInfo("ro-RO"), "Greeting", "Salut");
+				saver.Save(GlobalTextSource, new CultureInfo("en-US"), GlobalText.Cancel_PropertyName, "Cancel");
+				saver.Save(GlobalTextSource, new CultureInfo("ro-RO"), GlobalText.Cancel_PropertyName, "Renunță");
 			}
 
 			ResourceManager manager = ResourceManagerProvider.GetResourceManager("Example", typeof(Program).Assembly);
 			foreach (string culture in new[] { "en-US", "ro-RO", "de-DE" })
 			{
 				Console.WriteLine("{0}: {1}", culture, manager.GetString("Greeting", new CultureInfo(culture)));
+			}
+
+			// 001's typed resource classes read the same database through 005.
+			foreach (string culture in new[] { "en-US", "ro-RO" })
+			{
+				GlobalText.Culture = new CultureInfo(culture);
+				Console.WriteLine("{0}: {1}", culture, GlobalText.Cancel);
 			}
 		}
 

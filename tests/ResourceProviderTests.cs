@@ -5,6 +5,7 @@ using System.IO;
 using System.Resources;
 using MelneRel.Web.ResourceProviderModel;
 using MelneRel.Web.ResourceProviderModel.Providers;
+using MelneRel.ZenneVel.Resources;
 using Xunit;
 
 namespace Tests
@@ -137,6 +138,22 @@ namespace Tests
 			manager.Delete("Edited", Romanian);
 			ResourceManagerProvider.ClearResourceCache();
 			Assert.Null(manager.GetString("Subtitle", Romanian));
+		}
+
+		[Fact]
+		public void TypedResourceClassesReadTheirCultureOutOfTheDatabase()
+		{
+			const string source = "MelneRel.ZenneVel.ZenneVel.Resources.AdminResources";
+			DBResourceManager saver = new DBResourceManager(source);
+			saver.Save(source, English, AdminResources.PollManager_lblTitle_PropertyName, "Title");
+			saver.Save(source, Romanian, AdminResources.PollManager_lblTitle_PropertyName, "Titlu");
+			saver.Save(source, English, AdminResources.PortalSettings_RequiredFieldFormat_PropertyName, "{0} is required");
+
+			AdminResources.Culture = Romanian;
+			Assert.Equal("Titlu", AdminResources.PollManager_lblTitle);
+			AdminResources.Culture = German;
+			Assert.Equal("Title", AdminResources.PollManager_lblTitle);
+			Assert.Equal("Name is required", AdminResources.PortalSettings_RequiredFieldFormatFormat("Name"));
 		}
 	}
 }

@@ -24,8 +24,6 @@ namespace ASP {
     using System.Web.UI.MobileControls.Adapters;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using MelneRel.ZenneVel.UrlRewriter;
-    using CSSFriendly;
     
     
     public class ApplicationBrowserCapabilitiesFactory : System.Web.Configuration.BrowserCapabilitiesFactory {
