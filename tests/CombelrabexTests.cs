@@ -43,6 +43,8 @@ namespace Tests
             Assert.Equal("au3i5zni-12ahh", text);
             var back = (Array<object>)Unserializer.run(text);
             Assert.Equal(text, Serializer.run(back));
+            Assert.Equal("ai1u2h", Serializer.run(new Array<object>(new object[] { 1, null, null })));
+            Assert.Equal(3, ((Array<object>)Unserializer.run("ai1u2h")).Length);
             Assert.Throws<Error>(() => Serializer.run("text"));
             Assert.Throws<Error>(() => Unserializer.run("x"));
         }
@@ -120,6 +122,42 @@ namespace Tests
             Assert.Equal("mathml2internal:x", answer);
             ServiceProvider.callService("content2mathml", new Hash<string>(parameters), this);
             Assert.Equal("content2mathml:<math><mtext>a&lt;b</mtext></math>", answer);
+        }
+
+        [Fact]
+        public void CallUrlPostsTheParametersAndHandsOnTheAnswer()
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            string url = "http://localhost:" + ((System.Net.IPEndPoint)port.LocalEndpoint).Port + "/echo/";
+            port.Stop();
+            var server = new System.Net.HttpListener();
+            server.Prefixes.Add(url);
+            server.Start();
+            var echo = System.Threading.Tasks.Task.Run(() =>
+            {
+                System.Net.HttpListenerContext context = server.GetContext();
+                string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+                byte[] reply = System.Text.Encoding.UTF8.GetBytes(context.Request.HttpMethod + " " + body);
+                context.Response.OutputStream.Write(reply, 0, reply.Length);
+                context.Response.Close();
+            });
+            var parameters = new Dictionary<string, string> { { "a", "1 2" }, { "b", "é" } };
+            ServiceProvider.callURL(url, new Hash<string>(parameters), this);
+            echo.Wait();
+            server.Stop();
+            Assert.Equal(url + ":POST a=1+2&b=%c3%a9", answer);
+        }
+
+        [Fact]
+        public void JsonUtilsParsesAndWritesObjectsAndArrays()
+        {
+            var parsed = (Dictionary<string, object>)JSONUtils.jsonToObject("{\"a\":1,\"b\":[\"x\",null]}");
+            Assert.Equal(1, parsed["a"]);
+            Assert.Equal(new object[] { "x", null }, (object[])parsed["b"]);
+            Assert.Equal(new object[] { 1, "y" }, (object[])JSONUtils.jsonToObject("[1,\"y\"]"));
+            Assert.Equal("{\"a\":1,\"b\":[\"x\",null]}", JSONUtils.serialize(parsed));
+            Assert.Equal("[1,\"y\"]", JSONUtils.serialize(new object[] { 1, "y" }));
         }
 
         [Fact]

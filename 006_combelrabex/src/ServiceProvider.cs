@@ -38,8 +38,23 @@ public class ServiceProvider
         }
     }
 
+    /// <summary>
+    /// Posts every parameter, form-encoded, to url and hands the response text to the listener.
+    /// </summary>
     public static void callURL(string url, com.belrabex.std.Hash<string> parameters, ServiceProviderListener listener)
-    { }
+    {
+        var form = new System.Collections.Specialized.NameValueCollection();
+        for (com.belrabex.std.Iterator<string> keys = parameters.keys(); keys.hasNext(); )
+        {
+            string key = keys.next();
+            form.Add(key, parameters.get(key));
+        }
+        using (var client = new System.Net.WebClient())
+        {
+            string result = System.Text.Encoding.UTF8.GetString(client.UploadValues(url, "POST", form));
+            listener.serviceAnswerReceived(url, parameters, result);
+        }
+    }
 
     /// <summary>
     /// Registers the object's type so later name lookups can also search that type's assembly; only

@@ -10,8 +10,7 @@ public class Serializer {
 	}
 
 	/// <summary>
-	/// Encodes an Array&lt;object&gt; or an Int32; any other type throws. Runs of nulls are written
-	/// only when a non-null item follows, so trailing nulls are dropped.
+	/// Encodes an Array&lt;object&gt; or an Int32; any other type throws.
 	/// </summary>
 	private void serialize(object o){
 		System.Type cl = Type.getClass(o);
@@ -23,20 +22,12 @@ public class Serializer {
 				for (int i = 0; i < length; ++i) {
 						if (arraya[i] == null) { count ++; }
 						else {
-								// One null becomes "n" and a run becomes "u" plus its count, e.g.
-								// [null,null,null,5] gives "au3i5h".
-								if (count > 0) {
-										if (count == 1) {
-												buf.add("n");
-										} else {
-												buf.add("u");
-												buf.add(count);
-										}
-										count = 0;
-								}
+								addNulls(count);
+								count = 0;
 								serialize(arraya[i]);
 						}
 				}
+				addNulls(count);
 				buf.add("h");
 		} else if (cl.Equals( typeof(Int32))) {
 			// Zero gets the short tag "z" instead of "i0".
@@ -48,6 +39,17 @@ public class Serializer {
 			}
 		} else {
 			throw new Error("Object class not implemented: "+cl);
+		}
+	}
+
+	// One null becomes "n" and a run becomes "u" plus its count, e.g.
+	// [null,null,null,5] gives "au3i5h".
+	private void addNulls(int count){
+		if (count == 1) {
+			buf.add("n");
+		} else if (count > 1) {
+			buf.add("u");
+			buf.add(count);
 		}
 	}
 

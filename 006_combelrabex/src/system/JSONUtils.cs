@@ -2,17 +2,14 @@ namespace com.belrabex.system
 {
 	public class JSONUtils
 	{
-		/// <summary>
-		/// Always returns null.
-		/// </summary>
 		public static object jsonToObject(string json)
 		{
-			return null;
+			return new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(json);
 		}
 
 		public static object serialize(object objectInstance)
 		{
-			return null;
+			return new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(objectInstance);
 		}
 	}
 }
