@@ -378,7 +378,7 @@ namespace MelneRel.ZenneVel.DAL.EntityClasses
 			// The field index array names Id as the foreign key field, so it is the field reset
 			// when resetFKFields is true. The field is cleared after the base call because that
 			// call needs the old instance to unhook its handler.
-			this.PerformDesetupSyncRelatedEntity( _localizationSource, new PropertyChangedEventHandler(OnLocalizationSourcePropertyChanged), "LocalizationSource", MelneRel.ZenneVel.DAL.RelationClasses.StaticLocalizationStringRelations.LocalizationSourceEntityUsingIdStatic, true, signalRelatedEntity, "LocalizationString", false, new int[] { (int)LocalizationStringFieldIndex.Id } );
+			this.PerformDesetupSyncRelatedEntity( _localizationSource, new PropertyChangedEventHandler(OnLocalizationSourcePropertyChanged), "LocalizationSource", MelneRel.ZenneVel.DAL.RelationClasses.StaticLocalizationStringRelations.LocalizationSourceEntityUsingIdStatic, true, signalRelatedEntity, "LocalizationString", resetFKFields, new int[] { (int)LocalizationStringFieldIndex.Id } );
 			// After this line the entity holds no reference to a source, even when none was set
 			// before.
 			_localizationSource = null;
