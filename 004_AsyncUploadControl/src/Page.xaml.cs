@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 using System.Runtime.Serialization.Json;
+using System.Linq;
 using System.Windows.Ink;
 using AsyncUploadControl.Resources;
 using Telerik.Windows.Controls;
@@ -92,9 +93,10 @@ namespace AsyncUploadControl
                 fileInfo.HandlerData = e.HandlerData.CustomData;
                 InvokeScriptObject(properties.OnClientFileUploaded, Serialize<UploadedFileInfo>(fileInfo));
             }
-            catch 
+            catch (Exception ex)
             {
-                return;
+                hasPendingErrors = true;
+                HtmlPage.Window.Alert(string.Format("{0}", string.Format(GlobalResources.FileUploadErrorCaption, e.SelectedFile.Name, ex.Message)));
             }
         }
         
@@ -138,9 +140,9 @@ namespace AsyncUploadControl
                     }
                     else
                     {
-                        // With no such window property, the name is evaluated as script. args is
-                        // formatted as an array object here, not as its items.
-                        HtmlPage.Window.Eval(string.Format("{0}({1});", functionName, args));
+                        // With no such window property, the name is evaluated as script. The items
+                        // of args are joined with commas as its arguments.
+                        HtmlPage.Window.Eval(string.Format("{0}({1});", functionName, string.Join(",", args.Select(a => Convert.ToString(a)).ToArray())));
                     }
                 }
             }
@@ -154,6 +156,7 @@ namespace AsyncUploadControl
         public void SetAllowedExtensions(string extensions)
         {
             InputFiles.Filter = CreateFilter(extensions);
+            InputFiles.AdditionalPostFields["AllowedExtensions"] = extensions;
         }
 
         private string CreateFilter(string extensions)
