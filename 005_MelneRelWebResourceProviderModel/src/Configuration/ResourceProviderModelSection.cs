@@ -36,12 +36,14 @@ namespace MelneRel.Web.ResourceProviderModel.Configuration
                 // the collection ignores case, so lookups must match the name as written.
                 if (_providers == null)
                 {
-                    _providers = new Dictionary<string, ProviderDefinition>();
+                    var providers = new Dictionary<string, ProviderDefinition>();
 
                     foreach (ProviderDefinition pd in ProviderDefinitions)
                     {
-                        _providers.Add(pd.Name, pd);
+                        providers.Add(pd.Name, pd);
                     }
+
+                    _providers = providers;
                 }
 
                 return _providers;
