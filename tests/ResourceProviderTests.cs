@@ -48,6 +48,9 @@ namespace Tests
 			Assert.Equal("Salut", manager.GetString("Greeting", Romanian));
 			Assert.Equal("Hello", manager.GetString("Greeting", German));
 			Assert.Contains("de-DE", ResourceDAL.GetCultureNamesBySource("Lookup"));
+
+			saver.Save("Lookup.Other", English, "Greeting", "Hi");
+			Assert.True(new ResourceDAL(string.Empty, DBResourceManager.ConnectionString).GetResourcesByCulture(English).Contains("Greeting"));
 		}
 
 		[Fact]

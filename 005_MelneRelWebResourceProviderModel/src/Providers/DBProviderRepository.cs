@@ -229,10 +229,12 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
                 {
                     if (entity.LocalizationString != null)
                     {
-                        // HybridDictionary.Add throws ArgumentException on a key that is already
-                        // present. A fetch with no source filter can return the same key from two
-                        // sources and make this call fail.
-                        dictionary.Add(entity.ResourceKey, entity.LocalizationString.Data);
+                        // A fetch with no source filter can return the same key from two
+                        // sources. The first value read for a key is kept and later ones are skipped.
+                        if (!dictionary.Contains(entity.ResourceKey))
+                        {
+                            dictionary.Add(entity.ResourceKey, entity.LocalizationString.Data);
+                        }
                     }
                 }
             }
