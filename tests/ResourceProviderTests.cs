@@ -131,6 +131,7 @@ namespace Tests
 			writer.Close();
 			ResourceManagerProvider.ClearResourceCache();
 			Assert.Equal("Scris", manager.GetString("Subtitle", Romanian));
+			Assert.Contains(new KeyValuePair<string, object>("Subtitle", "Scris"), (IEnumerable<KeyValuePair<string, object>>)manager.GetResourceReader("Edited", Romanian));
 
 			manager.Delete("Edited", Romanian, "Title");
 			manager.Delete("Edited", English, "Title");

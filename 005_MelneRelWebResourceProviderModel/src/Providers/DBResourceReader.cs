@@ -83,8 +83,16 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
                 throw new ObjectDisposedException("DBResourceReader object is already disposed.");
             }
 
-            // The cast yields null, since the dictionary's enumerator is not generic.
-            return this.ResourcesDictionary.GetEnumerator() as IEnumerator<KeyValuePair<string, object>>;
+            // The dictionary's enumerator is not generic, so its entries are wrapped as key/value pairs.
+            return ToGenericEnumerator(this.ResourcesDictionary.GetEnumerator());
+        }
+
+        private static IEnumerator<KeyValuePair<string, object>> ToGenericEnumerator(IDictionaryEnumerator enumerator)
+        {
+            while (enumerator.MoveNext())
+            {
+                yield return new KeyValuePair<string, object>((string)enumerator.Key, enumerator.Value);
+            }
         }
 
         #endregion
