@@ -128,6 +128,7 @@ namespace Tests
 
 			DBResourceWriter writer = new DBResourceWriter("Edited", Romanian, DBResourceManager.ConnectionString);
 			writer.AddResource("Subtitle", "Scris");
+			Assert.Contains(new KeyValuePair<string, object>("Subtitle", "Scris"), writer);
 			writer.Close();
 			ResourceManagerProvider.ClearResourceCache();
 			Assert.Equal("Scris", manager.GetString("Subtitle", Romanian));

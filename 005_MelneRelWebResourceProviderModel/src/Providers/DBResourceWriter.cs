@@ -54,9 +54,17 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
                 throw new ObjectDisposedException("DBResourceWriter object is already disposed.");
             }
 
-            // HybridDictionary yields an IDictionaryEnumerator, not a generic one, so this cast
-            // returns null.
-            return this.ResourcesDictionary.GetEnumerator() as IEnumerator<KeyValuePair<string, object>>;
+            // HybridDictionary yields an IDictionaryEnumerator, not a generic one, so its entries
+            // are wrapped as key/value pairs.
+            return this.EnumerateResources();
+        }
+
+        private IEnumerator<KeyValuePair<string, object>> EnumerateResources()
+        {
+            foreach (DictionaryEntry entry in this.ResourcesDictionary)
+            {
+                yield return new KeyValuePair<string, object>((string)entry.Key, entry.Value);
+            }
         }
 
         #endregion
