@@ -179,8 +179,9 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
             Stream stream = this.GetType().Assembly
                                .GetManifestResourceStream("MelneRel.Web.ResourceProviderModel.Providers.DBProvider.ResxFileTemplate.xml");
 
-            StreamReader sr = new StreamReader(stream);
-            string xmlString = sr.ReadToEnd();
+            string xmlString;
+            using (StreamReader sr = new StreamReader(stream))
+                xmlString = sr.ReadToEnd();
 
             //Prepare the document that will serve as base for XML RESX File
             XmlDocument document = new XmlDocument();
