@@ -55,9 +55,9 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
                 // "/app/page.aspx" in application "/app" is matched as "page.aspx".
                 if (HttpContext.Current != null && HttpContext.Current.Request != null && !string.IsNullOrEmpty(sourceWithoutAppName))
                 {
-                    // Case-insensitive substring test, so the folder name is removed wherever it
-                    // first occurs in the source, not only as a leading segment.
-                    if (sourceWithoutAppName.ToLower().Contains(HttpContext.Current.Request.ApplicationPath.TrimStart('/').ToLower()))
+                    // Case-insensitive test, so the folder name is removed only when it is the
+                    // leading segment of the source.
+                    if (sourceWithoutAppName.TrimStart('/').ToLower().StartsWith(HttpContext.Current.Request.ApplicationPath.TrimStart('/').ToLower() + "/"))
                     {
                         // lets remove the application (virtual folder) name to be able to compare it with DB
                         if (!string.IsNullOrEmpty(HttpContext.Current.Request.ApplicationPath.TrimStart('/')))
