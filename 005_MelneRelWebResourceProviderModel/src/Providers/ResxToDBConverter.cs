@@ -210,7 +210,7 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
 
             //Check if the resource to be imported culture is supported by the DB
             //If yes we'll try to import it
-            if (SupportedCultures.Contains(fileCultureName))
+            if (SupportedCultures.Contains(fileCultureName, StringComparer.OrdinalIgnoreCase))
             {
                 // Only a file whose culture is supported is written. A default file then also
                 // pulls in its culture siblings.
