@@ -15,13 +15,16 @@ public class ImageForTest {
 		}
 
 		/// <summary>
-		/// New image filled with opaque white; the Graphics object is not disposed.
+		/// New image filled with opaque white.
 		/// </summary>
 		public void create(int w, int h)
 		{
 			bi = new Bitmap(w, h, PixelFormat.Format32bppArgb);
-			Graphics g = Graphics.FromImage(bi);
-			g.FillRectangle(new SolidBrush(Color.White), 0, 0, w, h);
+			using (Graphics g = Graphics.FromImage(bi))
+			using (SolidBrush brush = new SolidBrush(Color.White))
+			{
+				g.FillRectangle(brush, 0, 0, w, h);
+			}
 		}
 
 		public void save(String name)
@@ -44,11 +47,12 @@ public class ImageForTest {
 		{
 			try
 			{
-				// The stream is closed right after loading, although Bitmap expects it to stay
-				// open for the image's life.
-				FileStream fs = new FileStream(name, FileMode.Open);
-				bi = new Bitmap(fs, true);
-				fs.Close();
+				// The loaded image is copied, so the stream can be closed right after loading.
+				using (FileStream fs = new FileStream(name, FileMode.Open))
+				using (Bitmap loaded = new Bitmap(fs, true))
+				{
+					bi = new Bitmap(loaded);
+				}
 			}
 			catch (Exception e)
 			{
@@ -129,7 +133,7 @@ public class ImageForTest {
             }
             // The loop increments once more after finding ink, so this steps back to the ink row
             // count.
-            y--;
+            if (stop) y--;
             stop = false;
             for (yy = 0; !stop && yy < h - baseline; yy++) {
                 for (x = 0; !stop && x < w; x++) {
@@ -137,7 +141,7 @@ public class ImageForTest {
                 }
             }
             
-            yy--;
+            if (stop) yy--;
             return new int[] { y, yy };
         }
 
@@ -211,9 +215,12 @@ public class ImageForTest {
             int sh = h - clipV[0] - clipV[1];
             Bitmap im = new Bitmap(sw, sh, PixelFormat.Format32bppArgb);
 
-            Graphics gr = Graphics.FromImage(im);
-            gr.FillRectangle(new SolidBrush(backColor), 0, 0, sw, sh);
-            gr.DrawImage(image, -clipH[0], -clipV[0]);
+            using (Graphics gr = Graphics.FromImage(im))
+            using (SolidBrush brush = new SolidBrush(backColor))
+            {
+                gr.FillRectangle(brush, 0, 0, sw, sh);
+                gr.DrawImage(image, -clipH[0], -clipV[0], w, h);
+            }
             // Pixels equal to the source top-left colour become fully transparent after cropping.
             Color transparent = Color.FromArgb(0);
             Color color = image.GetPixel(0, 0);
