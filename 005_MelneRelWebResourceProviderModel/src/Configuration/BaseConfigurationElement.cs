@@ -52,7 +52,7 @@ namespace MelneRel.Web.ResourceProviderModel.Configuration
             {
                 if (_customProperties == null)
                 {
-                    _customProperties = new Dictionary<string, string>();
+                    var properties = new Dictionary<string, string>();
 
                     string[] customProps = customProperties.Split(';');
                     string[] nameValue;
@@ -64,10 +64,11 @@ namespace MelneRel.Web.ResourceProviderModel.Configuration
 
                         if (nameValue.Length == 2)
                         {
-                            _customProperties.Add(nameValue[0], nameValue[1]);
+                            properties.Add(nameValue[0], nameValue[1]);
                         }
                     }
 
+                    _customProperties = properties;
                 }
 
                 return _customProperties;
