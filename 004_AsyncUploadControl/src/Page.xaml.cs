@@ -25,7 +25,7 @@ namespace AsyncUploadControl
 
             // Page scripts reach this object under the name "AsyncUpload", for example to call
             // SetAllowedExtensions.
-            HtmlPage.RegisterScriptableObject("AsyncUpload", (object)this);
+            HtmlPage.RegisterScriptableObject("AsyncUpload", this);
             properties = prop;
 
             // Telerik control text is then read from this assembly's resources, in the culture set

@@ -206,8 +206,6 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
             //Check if it's a default file, example "default.aspx.resx" not a "default.aspx.ro-RO.resx"
             bool isDefaultFile = fileCultureName.ToLower().Equals("en-US".ToLower());
 
-            bool isDefaultCultueSupported = SupportedCultures.Contains("en-US");
-
             //Check if the resource to be imported culture is supported by the DB
             //If yes we'll try to import it
             if (SupportedCultures.Contains(fileCultureName, StringComparer.OrdinalIgnoreCase))
@@ -401,9 +399,8 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
             {
                 doc.Load(FileName);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex = null;
                 return resourceFile;
             }
 

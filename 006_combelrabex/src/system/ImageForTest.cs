@@ -176,8 +176,8 @@ public class ImageForTest {
 
         public ImageForTest clipImage(int extra, int baseline, String centerBaseline, int backColor) {
             // Forces the background color to be fully opaque.
-            int backColorJava = backColor | (-1 << 24);
-            Bitmap r = clipImage(bi, extra, baseline, centerBaseline, Color.FromArgb(backColorJava));
+            int opaqueBackColor = backColor | (-1 << 24);
+            Bitmap r = clipImage(bi, extra, baseline, centerBaseline, Color.FromArgb(opaqueBackColor));
             return new ImageForTest(r);
         }
 
