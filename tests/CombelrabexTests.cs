@@ -66,6 +66,12 @@ namespace Tests
             root.addChild(root.createPCData("x"));
             Assert.True(root.removeChild(root.firstElement()));
             Assert.Equal("<r d=\"2\"> text<c />x</r>", root.toString());
+
+            Xml list = Xml.parse("<l><a/><b/></l>").firstElement();
+            object children = Activator.CreateInstance(typeof(Xml).Assembly.GetType("com.belrabex.std.XmlIterator"), list);
+            foreach (string step in new[] { "next", "remove", "next", "remove" })
+                children.GetType().GetMethod(step).Invoke(children, null);
+            Assert.Equal("<l></l>", list.toString());
         }
 
         [Fact]

@@ -113,6 +113,10 @@ namespace Tests
 			Assert.True(new DBToResxConverter(Folder, source).GenerateGlobalResourceResXFilesForAllCultures());
 			Assert.Equal("Welcome", new ResXResourceSet(source + ".resx").GetString("Title"));
 			Assert.Equal("Welcome", new ResXResourceSet(source + ".de-DE.resx").GetString("Title"));
+
+			saver.Save("Export/Relative", English, "Title", "Welcome");
+			Assert.True(new DBToResxConverter(Folder, "Export/Relative").GenerateLocalResourceResXFilesForAllCultures());
+			Assert.Equal("Welcome", new ResXResourceSet(Path.Combine(Folder, "export", "relative.de-DE.resx")).GetString("Title"));
 		}
 
 		[Fact]

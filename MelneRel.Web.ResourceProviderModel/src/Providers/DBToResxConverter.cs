@@ -195,13 +195,12 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
             settings.IndentChars = "   ";
             settings.Indent = true;
 
-            // The path comes from Source alone, so a relative Source resolves against the process
-            // working directory, not WebPhysicalPath.
-            string fileName = this._source;
+            // A relative Source resolves against WebPhysicalPath.
+            string fileName = Path.Combine(this._WebPhysicalPath, this._source);
             string suffix = ".resx";
 
-            // Example: Source "Admin/Page.aspx" with "ro-RO" gives "admin\page.aspx.ro-RO.resx".
-            // With "en-US" or the invariant culture it gives "admin\page.aspx.resx".
+            // Example: Source "Admin/Page.aspx" with "ro-RO" gives "<web path>admin\page.aspx.ro-RO.resx".
+            // With "en-US" or the invariant culture it gives "<web path>admin\page.aspx.resx".
             if (requestCulture.Name != string.Empty && requestCulture.Name != "en-US")
                 suffix = "." + requestCulture.Name + ".resx";
 

@@ -436,28 +436,15 @@ namespace MelneRel.Web.ResourceProviderModel.Providers
             {
                 entityCollection = repo.GelLocalizationSourceCollection(SourceWithoutAppName, resourceKey, culture.Name);
 
-                // Replace is delete then insert in two separate commits, so a failed insert leaves
-                // the key deleted.
+                // Replace is delete then insert in one commit, so a failed insert keeps the old
+                // value.
                 UnitOfWork2 unitOfWork = new UnitOfWork2();
 
                 // delete from DB
                 if (entityCollection.Count == 1)
                 {
                     unitOfWork.AddForDelete(entityCollection[0]);
-
-                    try
-                    {
-                        repo.CommitUnitOfWork(unitOfWork, true);
-                    }
-                    catch (Exception eee)
-                    {
-                        eee = null;
-
-                        return false;
-                    }
                 }
-
-                unitOfWork.Reset();
 
                 // Add a collection with new item
                 LocalizationSourceEntity localizationSourceEntity = repo.CreateNewLocalizationSource(GetLanguageIdByCultureName(culture.Name, this.ConnectionString), this.SourceWithoutAppName, resourceKey, resourceValue);

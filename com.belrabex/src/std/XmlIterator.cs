@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml;
 
 namespace com.belrabex.std
@@ -13,7 +14,8 @@ internal class XmlIterator : Iterator<Xml>
   /// Enumerates children as wrapped by Xml.iterator.
   /// </summary>
   public XmlIterator(Xml xml) : base(xml.iterator()) {
-
+    _xmlDocument = xml.XmlNodeObj.OwnerDocument;
+    _enumerator = xml.XmlNodeObj.ChildNodes.Cast<XmlNode>().ToList().GetEnumerator();
   }
   
   public bool hasNext() {
@@ -22,12 +24,13 @@ internal class XmlIterator : Iterator<Xml>
 
   public Xml next()
   {
+    _enumerator.MoveNext();
     return base.next();
   }
 
   public void remove()
   {
-    // Both fields start null and are not assigned in this class.
+    // Removes the child that next() returned last.
     _xmlDocument.DocumentElement.RemoveChild((XmlNode) _enumerator.Current);
   }
 }
